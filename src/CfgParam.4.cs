@@ -352,6 +352,10 @@ namespace Ezcad3
             if ((strTmp != null) && (strTmp.Length > 0)) { m_bAutoNotice_4_Enable = Boolean.Parse(strTmp); }
             strTmp = ini.Get(strKey, "m_bAutoNotice_5_Enable");
             if ((strTmp != null) && (strTmp.Length > 0)) { m_bAutoNotice_5_Enable = Boolean.Parse(strTmp); }
+            strTmp = ini.Get(strKey, "m_nAutoFindCameraToScan_FuntionPosIndex");
+            if ((strTmp != null) && (strTmp.Length > 0)) { m_nAutoFindCameraToScan_FuntionPosIndex = Int32.Parse(strTmp); }
+            strTmp = ini.Get(strKey, "m_bBarcodeCheckPosNull");
+            if ((strTmp != null) && (strTmp.Length > 0)) { m_bBarcodeCheckPosNull = Boolean.Parse(strTmp); }
             #endregion
 
             #region 聚焦参数

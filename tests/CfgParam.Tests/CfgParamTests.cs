@@ -47,6 +47,8 @@ namespace Ezcad3.Tests
             saved.m_strLangFile = "Lang_en";
             saved.m_nMotorXYRunSyncPort = 3;
             saved.m_nMotorXYRunEverMinTime = 40;
+            saved.m_nAutoFindCameraToScan_FuntionPosIndex = 7;
+            saved.m_bBarcodeCheckPosNull = true;
             JIniFile ini = new JIniFile("unused.ini");
             saved.SaveParam(ini, "CFG");
 
@@ -58,6 +60,8 @@ namespace Ezcad3.Tests
             Assert.Equal("Lang_en", loaded.m_strLangFile);
             Assert.Equal(3, loaded.m_nMotorXYRunSyncPort);
             Assert.Equal(40, loaded.m_nMotorXYRunEverMinTime);
+            Assert.Equal(7, loaded.m_nAutoFindCameraToScan_FuntionPosIndex);
+            Assert.True(loaded.m_bBarcodeCheckPosNull);
         }
 
         [Fact]
