@@ -34,7 +34,7 @@ namespace Ezcad3.Tests
         public void SaveParam_WithNoFileName_WritesNothing()
         {
             // With a file name missing, a write would throw for want of a path.
-            new CfgParam().SaveParam();
+            Assert.Null(Record.Exception(() => new CfgParam().SaveParam()));
         }
 
         [Fact]
