@@ -312,6 +312,15 @@ namespace Ezcad3
             ini.SetValueF(strKey, "m_dDefaultPartASize", m_dDefaultPartASize);
             ini.SetValueF(strKey, "m_dDefaultSplitType", m_nDefaultSplitType);
 
+            ini.SetValueF(strKey, "m_dRatio_Freq", m_dRatio_Freq);
+            ini.SetValueF(strKey, "m_dRatio_Worktime", m_dRatio_Worktime);
+            ini.SetValueI(strKey, "m_nCameraLightA", m_nCameraLightA);
+            ini.SetValueI(strKey, "m_nCameraLightB", m_nCameraLightB);
+            ini.SetValueI(strKey, "m_nCameraExposureA", m_nCameraExposureA);
+            ini.SetValueI(strKey, "m_nCameraExposureB", m_nCameraExposureB);
+            ini.SetValueI(strKey, "m_nCameraContrastA", m_nCameraContrastA);
+            ini.SetValueI(strKey, "m_nCameraContrastB", m_nCameraContrastB);
+
             // Admin login time limit in seconds, plus whether the limit applies only when saving
             // files.
             ini.SetValueI(strKey, "m_nAdminLoginLimitTimeSecends", m_nAdminLoginLimitTimeSecends);

@@ -283,10 +283,8 @@ namespace Ezcad3
             strTmp = ini.Get(strKey, "m_nAutoNotice_0_LastFinishHour");
             if ((strTmp != null) && (strTmp.Length > 0)) { m_nAutoNotice_0_LastFinishHour = Int32.Parse(strTmp); }
 
-            // Unlike the other entries, this message is assigned straight from Get with no empty
-            // check. A missing or empty entry replaces the current message with whatever Get
-            // returns for it.
-            m_strAutoNotice_0_Message = ini.Get(strKey, "m_strAutoNotice_0_Message");
+            strTmp = ini.Get(strKey, "m_strAutoNotice_0_Message");
+            if ((strTmp != null) && (strTmp.Length > 0)) { m_strAutoNotice_0_Message = strTmp; }
 
             strTmp = ini.Get(strKey, "m_bAutoNotice_0_Enable");
             if ((strTmp != null) && (strTmp.Length > 0)) { m_bAutoNotice_0_Enable = Boolean.Parse(strTmp); }
@@ -301,24 +299,24 @@ namespace Ezcad3
             strTmp = ini.Get(strKey, "m_nAutoNotice_1_LastFinishHour");
             if ((strTmp != null) && (strTmp.Length > 0)) { m_nAutoNotice_1_LastFinishHour = Int32.Parse(strTmp); }
 
-            // Same direct assignment as notice 0, so a missing entry overwrites the message.
-            m_strAutoNotice_1_Message = ini.Get(strKey, "m_strAutoNotice_1_Message");
+            strTmp = ini.Get(strKey, "m_strAutoNotice_1_Message");
+            if ((strTmp != null) && (strTmp.Length > 0)) { m_strAutoNotice_1_Message = strTmp; }
 
             strTmp = ini.Get(strKey, "m_nAutoNotice_2_IntervalHour");
             if ((strTmp != null) && (strTmp.Length > 0)) { m_nAutoNotice_2_IntervalHour = Int32.Parse(strTmp); }
             strTmp = ini.Get(strKey, "m_nAutoNotice_2_LastFinishHour");
             if ((strTmp != null) && (strTmp.Length > 0)) { m_nAutoNotice_2_LastFinishHour = Int32.Parse(strTmp); }
 
-            // Same direct assignment as notice 0, so a missing entry overwrites the message.
-            m_strAutoNotice_2_Message = ini.Get(strKey, "m_strAutoNotice_2_Message");
+            strTmp = ini.Get(strKey, "m_strAutoNotice_2_Message");
+            if ((strTmp != null) && (strTmp.Length > 0)) { m_strAutoNotice_2_Message = strTmp; }
 
             strTmp = ini.Get(strKey, "m_nAutoNotice_3_IntervalHour");
             if ((strTmp != null) && (strTmp.Length > 0)) { m_nAutoNotice_3_IntervalHour = Int32.Parse(strTmp); }
             strTmp = ini.Get(strKey, "m_nAutoNotice_3_LastFinishHour");
             if ((strTmp != null) && (strTmp.Length > 0)) { m_nAutoNotice_3_LastFinishHour = Int32.Parse(strTmp); }
 
-            // Same direct assignment as notice 0, so a missing entry overwrites the message.
-            m_strAutoNotice_3_Message = ini.Get(strKey, "m_strAutoNotice_3_Message");
+            strTmp = ini.Get(strKey, "m_strAutoNotice_3_Message");
+            if ((strTmp != null) && (strTmp.Length > 0)) { m_strAutoNotice_3_Message = strTmp; }
 
 
             strTmp = ini.Get(strKey, "m_nAutoNotice_4_IntervalHour");
@@ -326,8 +324,8 @@ namespace Ezcad3
             strTmp = ini.Get(strKey, "m_nAutoNotice_4_LastFinishHour");
             if ((strTmp != null) && (strTmp.Length > 0)) { m_nAutoNotice_4_LastFinishHour = Int32.Parse(strTmp); }
 
-            // Same direct assignment as notice 0, so a missing entry overwrites the message.
-            m_strAutoNotice_4_Message = ini.Get(strKey, "m_strAutoNotice_4_Message");
+            strTmp = ini.Get(strKey, "m_strAutoNotice_4_Message");
+            if ((strTmp != null) && (strTmp.Length > 0)) { m_strAutoNotice_4_Message = strTmp; }
 
 
             strTmp = ini.Get(strKey, "m_nAutoNotice_5_IntervalHour");
@@ -335,8 +333,8 @@ namespace Ezcad3
             strTmp = ini.Get(strKey, "m_nAutoNotice_5_LastFinishHour");
             if ((strTmp != null) && (strTmp.Length > 0)) { m_nAutoNotice_5_LastFinishHour = Int32.Parse(strTmp); }
 
-            // Same direct assignment as notice 0, so a missing entry overwrites the message.
-            m_strAutoNotice_5_Message = ini.Get(strKey, "m_strAutoNotice_5_Message");
+            strTmp = ini.Get(strKey, "m_strAutoNotice_5_Message");
+            if ((strTmp != null) && (strTmp.Length > 0)) { m_strAutoNotice_5_Message = strTmp; }
 
 
 

@@ -49,6 +49,7 @@ namespace Ezcad3.Tests
             saved.m_nMotorXYRunEverMinTime = 40;
             saved.m_nAutoFindCameraToScan_FuntionPosIndex = 7;
             saved.m_bBarcodeCheckPosNull = true;
+            saved.m_nCameraLightA = 30;
             JIniFile ini = new JIniFile("unused.ini");
             saved.SaveParam(ini, "CFG");
 
@@ -62,6 +63,7 @@ namespace Ezcad3.Tests
             Assert.Equal(40, loaded.m_nMotorXYRunEverMinTime);
             Assert.Equal(7, loaded.m_nAutoFindCameraToScan_FuntionPosIndex);
             Assert.True(loaded.m_bBarcodeCheckPosNull);
+            Assert.Equal(30, loaded.m_nCameraLightA);
         }
 
         [Fact]
@@ -72,9 +74,11 @@ namespace Ezcad3.Tests
             CfgParam cfg = new CfgParam();
             cfg.m_nGridType = 4;
             cfg.m_dWorkSpaceSizeX = 80;
+            cfg.m_strAutoNotice_0_Message = "Clean the lens";
             cfg.LoadParam(ini, "CFG");
             Assert.Equal(4, cfg.m_nGridType);
             Assert.Equal(80, cfg.m_dWorkSpaceSizeX);
+            Assert.Equal("Clean the lens", cfg.m_strAutoNotice_0_Message);
         }
 
         [Fact]
