@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Concurrent;
-using System.Net.Sockets;
-using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 
 namespace Ezcad3
 {
